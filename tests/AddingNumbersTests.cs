@@ -8,14 +8,7 @@ public class AddingNumbersTests
     {
         MethodInfo adding = Type.GetType("AddTwoPossitiveNumbers, AddTwoPossitiveNumbers", true)
             .GetMethod("AddingNumbers", BindingFlags.NonPublic | BindingFlags.Static);
-        try
-        {
-            return (byte[])adding.Invoke(null, new object[] { num1, num2 });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
+        return (byte[])adding.Invoke(null, BindingFlags.DoNotWrapExceptions, null, new object[] { num1, num2 }, null);
     }
 
     [Theory]
