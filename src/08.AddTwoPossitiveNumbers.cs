@@ -59,7 +59,7 @@ class AddTwoPossitiveNumbers
         }
 
         //adding the arrays number by number
-        byte[] sumOfTwoArrays = new byte[firstArr.Length];
+        byte[] sumOfTwoArrays = new byte[Math.Max(firstArr.Length, 1)]; // two empty lines add up to 0
         for (int i = firstArr.Length; i > 0; i--)
         {
             sumOfTwoArrays[i-1] = (byte)(firstArr[i-1] + secondArr[i-1]);

@@ -16,6 +16,7 @@ public class AddingNumbersTests
     [InlineData("7", "95", "102")]
     [InlineData("123", "456", "579")]
     [InlineData("19", "1", "20")]
+    [InlineData("", "", "0")]
     public void AddsDigitByDigit(string num1, string num2, string sum)
     {
         Assert.Equal(sum, string.Concat(Add(num1, num2)));
